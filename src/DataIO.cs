@@ -13,24 +13,13 @@ using System.Windows.Media.Effects;
 using Microsoft.Win32;
 using System.Windows.Resources;
 
-using NPOI.HSSF.UserModel;
-using NPOI.SS.Formula.PTG;
-using NPOI.SS.UserModel;
-using NPOI.XSSF.UserModel;
 using OxyPlot;
-using NPOI.SS.Formula.Functions;
-using SimpleUpdater;
 using System.Windows.Media.TextFormatting;
-using Core;
-using AvalonDock.Layout.Serialization;
 using System.Web;
-using NPOI.OpenXmlFormats.Dml.Diagrams;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Elink.Config;
 using Microsoft.Win32.SafeHandles;
-using NPOI.OpenXmlFormats.Dml.Spreadsheet;
-using PropertyTools.DataAnnotations;
 using MessageBox = System.Windows.MessageBox;
 
 namespace JALDAVEL

@@ -130,27 +130,27 @@ namespace JALDAVEL
         /// </summary>
         public int TotalNumberOfPoints0
         {
-            get { return this.Model0.Series.Sum((Series ls) => ls.ActualPoints.Count); }
+            get { return this.Model0.Series.Sum((Series ls) => ((DataPointSeries)ls).Points.Count); }
         }
         public int TotalNumberOfPoints
         {
-            get { return this.Model.Series.Sum((Series ls) => ls.ActualPoints.Count); }
+            get { return this.Model.Series.Sum((Series ls) => ((DataPointSeries)ls).Points.Count); }
         }
         public int TotalNumberOfPoints1
         {
-            get { return this.Model1.Series.Sum((Series ls) => ls.ActualPoints.Count); }
+            get { return this.Model1.Series.Sum((Series ls) => ((DataPointSeries)ls).Points.Count); }
         }
         public int TotalNumberOfPoints11
         {
-            get { return this.Model11.Series.Sum((Series ls) => ls.ActualPoints.Count); }
+            get { return this.Model11.Series.Sum((Series ls) => ((DataPointSeries)ls).Points.Count); }
         }
         public int TotalNumberOfPoints2
         {
-            get { return this.Model2.Series.Sum((Series ls) => ls.ActualPoints.Count); }
+            get { return this.Model2.Series.Sum((Series ls) => ((DataPointSeries)ls).Points.Count); }
         }
         public int TotalNumberOfPoints3
         {
-            get { return this.Model3.Series.Sum((Series ls) => ls.ActualPoints.Count); }
+            get { return this.Model3.Series.Sum((Series ls) => ((DataPointSeries)ls).Points.Count); }
         }
 
      

@@ -30,8 +30,8 @@ namespace JALDAVEL
             switch (type)
             {
                 case ModelType.XYAxis: return CreateXYAxisModel();
-                case ModelType.oneyAxis: return CreateOneyAxisModel();
-                case ModelType.twoyAxis: return CreateTwoyAxisModel();
+                case ModelType.OneyAxis: return CreateOneyAxisModel();
+                case ModelType.TwoyAxis: return CreateTwoyAxisModel();
             }
 
             return null;
@@ -96,7 +96,7 @@ namespace JALDAVEL
             oneyAxis.Axes.Add(timeAxis0);
 
             // Both series share the left axis and the horizontal axis.
-            var line1 = new LineSeries(OxyLang.oxylist.ULN, "");
+            var line1 = new LineSeries { Title = OxyLang.oxylist.ULN };
             line1.Color = OxyColors.DodgerBlue;
             line1.LineStyle = LineStyle.Solid;
             line1.StrokeThickness = 2;
@@ -104,7 +104,7 @@ namespace JALDAVEL
             line1.XAxisKey = timeAxis0.Key;
             oneyAxis.Series.Add(line1);
 
-            var line2 = new LineSeries(OxyLang.oxylist.ULN2, "");
+            var line2 = new LineSeries { Title = OxyLang.oxylist.ULN2 };
             line2.Color = OxyColors.GreenYellow;
             line2.LineStyle = LineStyle.Solid;
             line2.StrokeThickness = 2;
@@ -183,7 +183,7 @@ namespace JALDAVEL
             timeAxis0.IsAxisVisible = true;
             twoyAxis.Axes.Add(timeAxis0);
 
-            var line1 = new LineSeries(OxyLang.oxylist.IB,"");
+            var line1 = new LineSeries { Title = OxyLang.oxylist.IB };
             line1.Color = OxyColors.DodgerBlue;
             line1.LineStyle = LineStyle.Solid;
             line1.StrokeThickness = 2;
@@ -192,7 +192,7 @@ namespace JALDAVEL
             twoyAxis.Series.Add(line1);
 
             // OrangeRed keeps this series apart from the DodgerBlue one on the same chart.
-            var line2 = new LineSeries(OxyLang.oxylist.I1,"");
+            var line2 = new LineSeries { Title = OxyLang.oxylist.I1 };
             line2.Color = OxyColors.OrangeRed;
             line2.LineStyle = LineStyle.Solid;
             line2.StrokeThickness = 2;
@@ -242,7 +242,7 @@ namespace JALDAVEL
 
             xyAxis.Axes.Add(axisTime);
 
-            var lineX = new LineSeries(OxyLang.oxylist.X, "");
+            var lineX = new LineSeries { Title = OxyLang.oxylist.X };
 
             lineX.Color = OxyColors.DodgerBlue;
             lineX.LineStyle = LineStyle.Solid;
@@ -250,7 +250,7 @@ namespace JALDAVEL
             lineX.YAxisKey = "";
             lineX.XAxisKey = axisTime.Key;
 
-            var lineY = new LineSeries(OxyLang.oxylist.Y1, "");
+            var lineY = new LineSeries { Title = OxyLang.oxylist.Y1 };
 
             lineY.Color = OxyColors.YellowGreen;
             lineY.LineStyle = LineStyle.Solid;

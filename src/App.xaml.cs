@@ -1,0 +1,22 @@
+using System.Windows;
+using JALDAVEL.Model;
+
+namespace JALDAVEL
+{
+    public partial class App : Application
+    {
+        /// <summary>
+        /// Asks for the chip first; the program ends when the window closes without one.
+        /// </summary>
+        private void Application_Startup(object sender, StartupEventArgs e)
+        {
+            new SelectIC().ShowDialog();
+            if (!ICData.primary_data_count)
+            {
+                Shutdown();
+                return;
+            }
+            Shutdown();
+        }
+    }
+}
