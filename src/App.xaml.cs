@@ -6,7 +6,8 @@ namespace JALDAVEL
     public partial class App : Application
     {
         /// <summary>
-        /// Asks for the chip first; the program ends when the window closes without one.
+        /// Asks for the chip first; the program ends when the window closes without one,
+        /// else with the main window.
         /// </summary>
         private void Application_Startup(object sender, StartupEventArgs e)
         {
@@ -16,7 +17,9 @@ namespace JALDAVEL
                 Shutdown();
                 return;
             }
-            Shutdown();
+            ShutdownMode = ShutdownMode.OnMainWindowClose;
+            MainWindow = new MainWindow();
+            MainWindow.Show();
         }
     }
 }

@@ -86,6 +86,7 @@ namespace JALDAVEL
             timeAxis0.MinorGridlineColor = OxyColor.FromRgb(63, 71, 68);
             timeAxis0.MinorGridlineThickness = 0.4;
             timeAxis0.Title = Axis_x;
+            timeAxis0.Position = OxyPlot.Axes.AxisPosition.Bottom;
             timeAxis0.TickStyle = TickStyle.None;
             timeAxis0.TextColor = OxyColor.FromRgb(255, 255, 255);
             timeAxis0.FontSize = 14;
@@ -159,6 +160,7 @@ namespace JALDAVEL
             // Axis_y2 was just set to empty, so this right axis starts with no title.
             linearAxis2.Title = Axis_y2;
             linearAxis2.Position = OxyPlot.Axes.AxisPosition.Right;
+            linearAxis2.Key = "y2";
             linearAxis2.TickStyle = TickStyle.None;
             linearAxis2.TextColor = OxyColor.FromRgb(255, 255, 255);
             linearAxis2.FontSize = 14;
@@ -174,6 +176,7 @@ namespace JALDAVEL
             timeAxis0.MinorGridlineColor = OxyColor.FromRgb(63, 71, 68);
             timeAxis0.MinorGridlineThickness = 0.4;
             timeAxis0.Title = Axis_x;
+            timeAxis0.Position = OxyPlot.Axes.AxisPosition.Bottom;
             timeAxis0.TickStyle = TickStyle.None;
             timeAxis0.TextColor = OxyColor.FromRgb(255, 255, 255);
             timeAxis0.FontSize = 14;
@@ -232,6 +235,7 @@ namespace JALDAVEL
             axisTime.MinorGridlineColor = OxyColor.FromRgb(63, 71, 68);
             axisTime.MinorGridlineThickness = 0.4;
             axisTime.Title = Axis_x;
+            axisTime.Position = OxyPlot.Axes.AxisPosition.Bottom;
             axisTime.TickStyle = TickStyle.None;
             axisTime.TextColor = OxyColor.FromRgb(255, 255, 255);
             axisTime.FontSize = 14;
@@ -247,7 +251,6 @@ namespace JALDAVEL
             lineX.Color = OxyColors.DodgerBlue;
             lineX.LineStyle = LineStyle.Solid;
             lineX.StrokeThickness = 2;
-            lineX.YAxisKey = "";
             lineX.XAxisKey = axisTime.Key;
 
             var lineY = new LineSeries { Title = OxyLang.oxylist.Y1 };
@@ -255,7 +258,6 @@ namespace JALDAVEL
             lineY.Color = OxyColors.YellowGreen;
             lineY.LineStyle = LineStyle.Solid;
             lineY.StrokeThickness = 2;
-            lineY.YAxisKey = "";
             lineY.XAxisKey = axisTime.Key;
 
             xyAxis.Series.Add(lineX);

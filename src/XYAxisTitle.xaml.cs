@@ -25,7 +25,11 @@ namespace JALDAVEL
 
         private void btnOK_Click(object sender, RoutedEventArgs e)
         {
-
+            PlotModelFactory.xyTitle = titleN.Text;
+            PlotModelFactory.Axis_x = xAxis.Text;
+            PlotModelFactory.Axis_y1 = y1Axis.Text;
+            PlotModelFactory.Axis_y2 = y2Axis.Text;
+            this.DialogResult = true;
         }
 
         private void btnCancel_Click(object sender, RoutedEventArgs e)

@@ -1,4 +1,7 @@
+using System;
+using System.Linq;
 using OxyPlot;
+using OxyPlot.Axes;
 using OxyPlot.Series;
 using Xunit;
 
@@ -18,6 +21,38 @@ namespace JALDAVEL.Tests
             second.Points.Add(new DataPoint(0, 3));
 
             Assert.Equal(3, mode.TotalNumberOfPoints);
+        }
+
+        [Fact]
+        public void EveryLayout_DrawsWithoutError_WithTheXTitleAtTheBottom()
+        {
+            foreach (ModelType type in Enum.GetValues(typeof(ModelType)))
+            {
+                PlotModel model = PlotModelFactory.Create(type);
+                foreach (LineSeries series in model.Series)
+                {
+                    series.Points.Add(new DataPoint(0, 1));
+                    series.Points.Add(new DataPoint(1, 2));
+                }
+                ((IPlotModel)model).Update(true);
+
+                Assert.Null(model.GetLastPlotException());
+                Assert.Contains(model.Axes, a => a.Position == AxisPosition.Bottom && a.Title == OxyLang.oxyAxis.X);
+                if (type == ModelType.TwoyAxis)
+                {
+                    Assert.Equal(AxisPosition.Right, ((LineSeries)model.Series[1]).YAxis.Position);
+                }
+            }
+        }
+
+        [Fact]
+        public void EnableAlternativeScroll_LeavesZoomAndPanToTheHorizontalAxis()
+        {
+            PlotModel model = PlotModelFactory.Create(ModelType.TwoyAxis);
+
+            Assert.All(model.Axes.Where(a => a.IsVertical()), a => Assert.False(a.IsZoomEnabled || a.IsPanEnabled));
+            Axis horizontal = Assert.Single(model.Axes, a => a.IsHorizontal());
+            Assert.True(horizontal.IsZoomEnabled && horizontal.IsPanEnabled);
         }
     }
 }
