@@ -19,16 +19,17 @@ namespace Jbee.Security
             using (var aes = System.Security.Cryptography.Aes.Create())
             {
                 aes.Key = key;
-                byte[] body = aes.EncryptCbc(data, aes.IV);
-                byte[] output = new byte[aes.IV.Length + body.Length];
-                aes.IV.CopyTo(output, 0);
-                body.CopyTo(output, aes.IV.Length);
+                byte[] iv = aes.IV;
+                byte[] body = aes.EncryptCbc(data, iv);
+                byte[] output = new byte[iv.Length + body.Length];
+                iv.CopyTo(output, 0);
+                body.CopyTo(output, iv.Length);
                 return output;
             }
         }
 
         /// <summary>
-        /// Throws CryptographicException when the bytes were not made with this key.
+        /// Throws when the bytes were not made with this key or are shorter than the IV.
         /// </summary>
         public byte[] DecryptFromMemory(byte[] data)
         {
