@@ -28,6 +28,7 @@ namespace JALDAVEL
                 this._timer.Interval = new TimeSpan(0, 0, 0, 1);
                 this._timer.Tick += new EventHandler(this._timer_Tick);
                 this._timer.Start();
+                this.Closed += (s, e) => this._timer.Stop();
             
            
         }
