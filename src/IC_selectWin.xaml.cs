@@ -128,8 +128,7 @@ namespace JALDAVEL
         {
             // "" + SelectedItem turns no selection into an empty name rather than null.
             IcName = "" + this.SelectCPSIC.SelectedItem;
-            Encoding utf8 = Encoding.UTF8;
-            byte[] secretBytes = aes.EncryptToMemory(utf8.GetBytes(IcName));
+            byte[] secretBytes = aes.EncryptToMemory(Encoding.UTF8.GetBytes(IcName));
             ICData.SaveIC(secretBytes);
         }
 

@@ -26,7 +26,7 @@ namespace JALDAVEL
                 // the timer and closes the dialog, about four seconds after it opens.
                 this._totalSeconds = totalseconds;
                 this._timer.Interval = new TimeSpan(0, 0, 0, 1);
-                this._timer.Tick += new EventHandler(this._timer_Tick);
+                this._timer.Tick += this._timer_Tick;
                 this._timer.Start();
                 this.Closed += (s, e) => this._timer.Stop();
             
@@ -36,7 +36,7 @@ namespace JALDAVEL
         private void btnCancel_Click(object sender, RoutedEventArgs e)
         {
             // Setting DialogResult closes a window opened with ShowDialog.
-            this.DialogResult = new bool?(false);
+            this.DialogResult = false;
         }
 
         private void _timer_Tick(object sender, EventArgs e)
@@ -45,17 +45,17 @@ namespace JALDAVEL
             if (this._totalSeconds >= 0)
                 return;
             this._timer.Stop();
-            this.DialogResult = new bool?(false);
+            this.DialogResult = false;
         }
 
         private void btnOk_Click(object sender, RoutedEventArgs e)
         {
-            this.DialogResult = new bool?(false);
+            this.DialogResult = false;
         }
 
         private void btnPrint_Click(object sender, RoutedEventArgs e)
         {
-            this.DialogResult = new bool?(true);
+            this.DialogResult = true;
             this._timer.Stop();
 
         }

@@ -59,7 +59,7 @@ namespace JALDAVEL
             oneyAxis.PlotAreaBorderThickness = new OxyThickness(0, 0, 0, 0);
             // Dark plot area; the gridline colours below are lighter shades chosen to show against
             // it.
-            oneyAxis.PlotAreaBackground = OxyColor.FromRgb((byte)28, (byte)32, (byte)30);
+            oneyAxis.PlotAreaBackground = OxyColor.FromRgb(28, 32, 30);
 
             var linearAxis1 = new OxyPlot.Axes.LinearAxis();
             // Major gridlines are brighter and twice as thick as minor ones (0.8 vs 0.4), so the
@@ -134,7 +134,7 @@ namespace JALDAVEL
             twoyAxis.TextColor = OxyColor.FromRgb(255, 255, 255);
             /*Borders */
             twoyAxis.PlotAreaBorderThickness = new OxyThickness(0, 0, 0, 0);
-            twoyAxis.PlotAreaBackground = OxyColor.FromRgb((byte)28, (byte)32, (byte)30);
+            twoyAxis.PlotAreaBackground = OxyColor.FromRgb(28, 32, 30);
 
             var linearAxis1 = new OxyPlot.Axes.LinearAxis();
             linearAxis1.MajorGridlineColor = OxyColor.FromRgb(101, 112, 109);
@@ -227,7 +227,7 @@ namespace JALDAVEL
             xyAxis.TextColor = OxyColors.White;
             /*Borders */
             xyAxis.PlotAreaBorderThickness = new OxyThickness(0, 0, 0, 0);
-            xyAxis.PlotAreaBackground = OxyColor.FromRgb((byte)28, (byte)32, (byte)30);
+            xyAxis.PlotAreaBackground = OxyColor.FromRgb(28, 32, 30);
 
             var axisTime = new OxyPlot.Axes.LinearAxis();
             axisTime.MajorGridlineColor = OxyColor.FromRgb(101, 112, 109);
