@@ -18,7 +18,7 @@ namespace JALDAVEL
     public partial class SelectIC : Window
     {
         /// <summary>
-        /// Built in SelelctRENDARENIc_Load_Info from the local date, so the key differs from one
+        /// Built in SelectRENDARENIc_Load_Info from the local date, so the key differs from one
         /// calendar day to the next.
         /// </summary>
         private Jbee.Security.AesCrypto aes;
@@ -52,7 +52,7 @@ namespace JALDAVEL
         /// </summary>
         public void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            SelelctRENDARENIc_Load_Info();
+            SelectRENDARENIc_Load_Info();
         }
 
         /// <summary>
@@ -64,12 +64,12 @@ namespace JALDAVEL
         {
             do
             {
-                SelelctRENDARENIc_EncryptToFile();
+                SelectRENDARENIc_EncryptToFile();
                 if (!File.Exists("Config\\RENDAREN_IC.Txt"))
                 {
                     System.Environment.Exit(System.Environment.ExitCode);
                 }
-                if (!SelelctRENDAREN_Class_Decry_FileToIC())
+                if (!SelectRENDAREN_Class_Decrypt_FileToIC())
                 {
                     if (File.Exists("Config\\RENDAREN_IC.Txt"))
                     {
@@ -98,7 +98,7 @@ namespace JALDAVEL
                         break;
                     }
                 }
-                if (SelelctRENDAREN_Class_Decry_FileToIC())
+                if (SelectRENDAREN_Class_Decrypt_FileToIC())
                 {
                     this.Close();
                     break;
@@ -108,10 +108,10 @@ namespace JALDAVEL
 
         }
 
-        private void SelelctRENDARENIc_Load_Info()
+        private void SelectRENDARENIc_Load_Info()
         {
             // Item order matters: ChipName3, ChipName4 and ChipName2 map to ICFlag01, ICFlag02 and
-            // ICFlag03 in SelelctRENDAREN_Class_Decry_FileToIC.
+            // ICFlag03 in SelectRENDAREN_Class_Decrypt_FileToIC.
             this.SelectCPSIC.Items.Add("" + Scriptini.GetSimpleValue("CmdTools", "ChipName3"));
             this.SelectCPSIC.Items.Add("" + Scriptini.GetSimpleValue("CmdTools", "ChipName4"));
             this.SelectCPSIC.Items.Add("" + Scriptini.GetSimpleValue("CmdTools", "ChipName2"));
@@ -124,7 +124,7 @@ namespace JALDAVEL
 
         }
 
-        private void SelelctRENDARENIc_EncryptToFile()
+        private void SelectRENDARENIc_EncryptToFile()
         {
             // "" + SelectedItem turns no selection into an empty name rather than null.
             IcName = "" + this.SelectCPSIC.SelectedItem;
@@ -132,7 +132,7 @@ namespace JALDAVEL
             ICData.SaveIC(secretBytes);
         }
 
-        private bool SelelctRENDAREN_Class_Decry_FileToIC()
+        private bool SelectRENDAREN_Class_Decrypt_FileToIC()
         {
             // At most three rounds. Each round shows a three-second notice, then asks Yes/No. Yes
             // deletes the file and exits; No moves on to the next round. The loop stops early once
@@ -166,7 +166,7 @@ namespace JALDAVEL
             }
             // Exactly one flag is set when the name matches a configured chip. The "" + prefix
             // turns a missing ini value into "" before comparing.
-            if (ICData.primary_data_count == true)
+            if (ICData.primary_data_count)
             {
                 IcName = ICData.IC_Name;
                 if (IcName == ""+Scriptini.GetSimpleValue("CmdTools", "ChipName3"))
