@@ -12,7 +12,7 @@ namespace JALDAVEL
         private void Application_Startup(object sender, StartupEventArgs e)
         {
             new SelectIC().ShowDialog();
-            if (!ICData.primary_data_count)
+            if (!ICData.primary_data_loaded)
             {
                 Shutdown();
                 return;

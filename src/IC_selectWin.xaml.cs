@@ -139,11 +139,11 @@ namespace JALDAVEL
             // data is present.
             for (int i = 0; i < 3; i++)
             {
-                if (!ICData.primary_data_count)
+                if (!ICData.primary_data_loaded)
                 {
                     MessageBoxX messageboxName = new MessageBoxX(3, Scriptini.GetSimpleValue("selectIC", "IC_MessageBoxX"));//选择框
                     messageboxName.ShowDialog();
-                    if (!ICData.primary_data_count)
+                    if (!ICData.primary_data_loaded)
                     {
                         if (MessageBox.Show(Scriptini.GetSimpleValue("selectIC", "IC_Load_Error2"), Scriptini.GetSimpleValue("selectIC", "IC_Load_Error3"), MessageBoxButton.YesNo, MessageBoxImage.Question, MessageBoxResult.Yes) == MessageBoxResult.Yes)
 
@@ -166,7 +166,7 @@ namespace JALDAVEL
             }
             // Exactly one flag is set when the name matches a configured chip. The "" + prefix
             // turns a missing ini value into "" before comparing.
-            if (ICData.primary_data_count)
+            if (ICData.primary_data_loaded)
             {
                 IcName = ICData.IC_Name;
                 if (IcName == ""+Scriptini.GetSimpleValue("CmdTools", "ChipName3"))

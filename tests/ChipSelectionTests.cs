@@ -27,7 +27,7 @@ namespace JALDAVEL.Tests
                 string name = Scriptini.GetSimpleValue("CmdTools", chip);
                 ICData.SaveIC(EncryptAsSelectIC(name));
                 Assert.Equal(name, ICData.IC_Name);
-                Assert.True(ICData.primary_data_count);
+                Assert.True(ICData.primary_data_loaded);
             }
         }
 
@@ -35,12 +35,12 @@ namespace JALDAVEL.Tests
         public void SaveIC_EmptyNameOrBytesThatDoNotDecrypt_GiveFalse()
         {
             ICData.SaveIC(EncryptAsSelectIC(""));
-            Assert.False(ICData.primary_data_count);
+            Assert.False(ICData.primary_data_loaded);
 
             byte[] broken = EncryptAsSelectIC(Scriptini.GetSimpleValue("CmdTools", "ChipName2"));
             Array.Resize(ref broken, broken.Length - 1);
             ICData.SaveIC(broken);
-            Assert.False(ICData.primary_data_count);
+            Assert.False(ICData.primary_data_loaded);
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace JALDAVEL.Model
         /// True when the saved file gives a chip name; false when the name is empty or the file
         /// does not decrypt with the day's key.
         /// </summary>
-        public static bool primary_data_count = false;
+        public static bool primary_data_loaded = false;
 
         public static void SaveIC(byte[] secretBytes)
         {
@@ -32,7 +32,7 @@ namespace JALDAVEL.Model
             {
                 IC_Name = String.Empty;
             }
-            primary_data_count = IC_Name != String.Empty;
+            primary_data_loaded = IC_Name != String.Empty;
         }
     }
 }
